@@ -442,10 +442,10 @@ namespace SolneVan
                 label35.Text = ini.IniReadValue("Values", "as").ToString();     
                 label28.Text = ini.IniReadValue("Values", "hto").ToString();     
                 label31.Text = ini.IniReadValue("Values", "ato").ToString();    
-                textBox56.Text = ini.IniReadValue("Values", "period").ToString();
+                textBox70.Text = ini.IniReadValue("Values", "period").ToString();
                 // Each control's Tag is its key within the section. A control in these containers
                 // with a null Tag throws and ends the restore there.
-                foreach(Control indis in panel8.Controls)
+                foreach(Control indis in groupBox3.Controls)
                 {
                     if(indis is TextBox)
                     indis.Text = ini.IniReadValue("hpn", indis.Tag.ToString()).ToString();
@@ -460,7 +460,7 @@ namespace SolneVan
                     if (indis is Label)
                         indis.Text = ini.IniReadValue("hps", indis.Tag.ToString()).ToString();
                 }
-                foreach (Control indis in panel9.Controls)
+                foreach (Control indis in groupBox10.Controls)
                 {
                     if (indis is TextBox)
                         indis.Text = ini.IniReadValue("apn", indis.Tag.ToString()).ToString();

@@ -910,6 +910,7 @@ namespace SolneVan
             iniFile6.IniWriteValue("Values", "as", label35.Text);
             iniFile6.IniWriteValue("Values", "hto", label28.Text);
             iniFile6.IniWriteValue("Values", "ato", label31.Text);
+            iniFile6.IniWriteValue("Values", "period", textBox70.Text);
             foreach (Control ct in groupBox3.Controls)
             {
                 if (ct is System.Windows.Forms.TextBox)

@@ -517,8 +517,10 @@ namespace SolneVan
                 lastMainTime = lastMainTime.AddMilliseconds(-100);
                 label1.Text = lastMainTime.ToString(formatShortSecOnly, provider);
             }
+            if (lastMainTime.TimeOfDay != TimeSpan.Zero) return;
             PlayHorn();
             mmTimerSensitive.Stop();
+            mmTimer1.Stop();
             sensitiveTime = false;
             label1.Text = "00:00";
         }
@@ -573,8 +575,7 @@ namespace SolneVan
             }
             try
             {
-                // Form6 receives only the general slots and the away pairs textBox54/53 and
-                // textBox52/48.
+                // Form6 receives all eight slots.
                 Form6 form6 = (Form6)Application.OpenForms["Form6"];
                 //GENERAL
                 form6.label52.Text = textBox45.Text;
@@ -590,6 +591,22 @@ namespace SolneVan
                 //AWAY2
                 form6.label12.Text = textBox52.Text;
                 form6.label10.Text = textBox48.Text;
+
+                //HOME3
+                form6.label15.Text = textBox65.Text;
+                form6.label14.Text = textBox64.Text;
+
+                //HOME4
+                form6.label17.Text = textBox63.Text;
+                form6.label16.Text = textBox62.Text;
+
+                //AWAY3
+                form6.label19.Text = textBox69.Text;
+                form6.label18.Text = textBox68.Text;
+
+                //AWAY4
+                form6.label21.Text = textBox67.Text;
+                form6.label20.Text = textBox66.Text;
             }
             catch
             { }
