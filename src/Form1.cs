@@ -42,6 +42,23 @@ namespace SolneVan
                 RememberPlan(c);
         }
 
+        /// <summary>
+        /// Mono gives a window without a sizable frame a fixed size (equal minimum and maximum
+        /// size hints), so the borderless board could not be maximised there. After each border
+        /// change the hints are opened again. Windows needs none of this.
+        /// </summary>
+        protected override void OnStyleChanged(EventArgs e)
+        {
+            base.OnStyleChanged(e);
+            if (Type.GetType("Mono.Runtime") != null && IsHandleCreated)
+            {
+                MinimumSize = Size.Empty;
+                MaximumSize = Size.Empty;
+                MinimumSize = new Size(1, 1);
+                MaximumSize = new Size(short.MaxValue, short.MaxValue);
+            }
+        }
+
         private static string SettingsPath
         {
             get { return Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + "\\Evvidex Handball Scoreboard\\settings.ini"; }
@@ -291,9 +308,22 @@ namespace SolneVan
             WindowState = FormWindowState.Minimized;
         }
 
+        /// <summary>
+        /// Switches between the borderless full screen (as Form3 makes it) and a normal window
+        /// that can be moved. The border style decides, since Mono may report a stale WindowState.
+        /// </summary>
         private void pictureBox2_Click(object sender, EventArgs e)
         {
-            WindowState = WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
+            if (FormBorderStyle == FormBorderStyle.None)
+            {
+                FormBorderStyle = FormBorderStyle.Sizable;
+                WindowState = FormWindowState.Normal;
+            }
+            else
+            {
+                FormBorderStyle = FormBorderStyle.None;
+                WindowState = FormWindowState.Maximized;
+            }
         }
 
         /// <summary>Draws the minimise bar and the maximise box on the two picture buttons.</summary>

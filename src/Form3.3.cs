@@ -1428,6 +1428,8 @@ namespace SolneVan
                 try
                 {
                     SoundPlayer simpleSound = new SoundPlayer(textBox56.Text);
+                    // Loads here, so a missing file fails into the catch (Mono's Play fails later, off this thread, and ends the program).
+                    simpleSound.Load();
                     simpleSound.Play();
                 }
                 catch

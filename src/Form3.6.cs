@@ -626,7 +626,8 @@ namespace SolneVan
                     {
                         // The logo file is found through txtHome.Text, which was just set to the
                         // team name. One Image instance is shared by all four picture boxes.
-                        pictureBox14.Image = Image.FromFile(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Evvidex Handball Scoreboard\\logo\\" + txtHome.Text + ".png");
+                        // GDI+ opens the file itself, where Mono maps no "\", so Path.Combine builds this path.
+                        pictureBox14.Image = Image.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Evvidex Handball Scoreboard", "logo", txtHome.Text + ".png"));
                         pictureBox46.Image = pictureBox14.Image;
                         try
                         {
@@ -706,7 +707,7 @@ namespace SolneVan
                     }
                     try
                     {
-                        pictureBox15.Image = Image.FromFile(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Evvidex Handball Scoreboard\\logo\\" + txtAway.Text + ".png");
+                        pictureBox15.Image = Image.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Evvidex Handball Scoreboard", "logo", txtAway.Text + ".png"));
                         pictureBox10.Image = pictureBox15.Image;
                         try
                         {

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace SolneVan
@@ -10,6 +11,9 @@ namespace SolneVan
     /// </summary>
     public partial class Form8 : Form
     {
+        // The strip's client size, kept while Form3 hides and shows the border.
+        private Size stripSize;
+
         public Form8()
         {
             InitializeComponent();
@@ -29,6 +33,18 @@ namespace SolneVan
             catch
             {
             }
+            stripSize = ClientSize;
+        }
+
+        /// <summary>
+        /// Hide Border and Show Border only change FormBorderStyle. Mono keeps the outer size, so
+        /// the strip would be cut when the border comes back; the client size is set again once
+        /// the new border is in place.
+        /// </summary>
+        private void Form8_StyleChanged(object sender, EventArgs e)
+        {
+            if (!stripSize.IsEmpty)
+                BeginInvoke((MethodInvoker)delegate { ClientSize = stripSize; });
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ done
 
 # 2. Certificate for the web service, trusted by the system and by Mono's store.
 command -v openssl >/dev/null && command -v update-ca-certificates >/dev/null ||
-  { apt-get update && apt-get install -y openssl ca-certificates; }
+  { apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y openssl ca-certificates; }
 if [ ! -s "$STATE/cloud.crt" ] || [ ! -s "$STATE/cloud.key" ]; then
   # A subject of its own for each new certificate: Mono's store files certificates by subject.
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/O=SolneVan stand-in $(date +%s)/CN=$CLOUD" \
@@ -54,7 +54,7 @@ fi
 # 3. Start the stand-ins once, then wait until both ports answer.
 if ! running; then
   cd "$DIR"
-  setsid nohup python3 serve.py --cert "$STATE/cloud.crt" --key "$STATE/cloud.key" \
+  setsid nohup python3 -B serve.py --cert "$STATE/cloud.crt" --key "$STATE/cloud.key" \
     > "$STATE/serve.log" 2>&1 < /dev/null &
   echo $! > "$STATE/pid"
 fi

@@ -3,7 +3,8 @@
   and a1..a10 (Form3.7.cs, ToCloud, every 5 s while started). It keeps the latest values of each
   game id in memory and answers 200 "OK" (the program reads the answer and drops it).
 - GET http://www.scoreboard-cloud.example/livegamehandball.html (linkLabel5): a page with the
-  games it holds: names, score, clock, period, time-outs, message and the time sent.
+  games it holds (only the game ID given as ?id=, if any): names, score, clock, period,
+  time-outs, message and the time sent.
 - GET /cloud/games.json: the same as JSON, for tests: {game id: {fields..., "posts": count}}.
 """
 import html
@@ -36,10 +37,11 @@ def _upload(handler):
     handler.reply(200, "text/plain; charset=utf-8", b"OK")
 
 
-def _page():
+def _page(query):
     rows = []
+    wanted = parse_qs(query).get("id", [""])[0].strip()
     with _lock:
-        games = {k: dict(v) for k, v in _games.items()}
+        games = {k: dict(v) for k, v in _games.items() if not wanted or k == wanted}
     for domain, g in sorted(games.items()):
         e = {k: html.escape(str(v)) for k, v in g.items()}
         rows.append(
@@ -50,9 +52,10 @@ def _page():
                e["time"]))
     return ("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\">"
             "<meta http-equiv=\"refresh\" content=\"5\"><title>Live handball games</title></head>"
-            "<body><h1>Live handball games</h1>\n<table border=\"1\">\n"
-            "<tr><th>Game ID</th><th>Home</th><th>Score</th><th>Away</th><th>Clock</th>"
-            "<th>Period</th><th>Time-outs</th><th>Message</th><th>Time</th></tr>\n"
+            "<body><h1>Live handball games</h1>\n<form>Game ID: <input name=\"id\" value=\""
+            + html.escape(wanted) + "\"> <input type=\"submit\" value=\"Show\"></form>\n"
+            "<table border=\"1\">\n<tr><th>Game ID</th><th>Home</th><th>Score</th><th>Away</th>"
+            "<th>Clock</th><th>Period</th><th>Time-outs</th><th>Message</th><th>Time</th></tr>\n"
             + "\n".join(rows) + "\n</table>\n"
             + ("" if rows else "<p>No game is being sent.</p>\n")
             + "</body></html>\n").encode("utf-8")
@@ -64,7 +67,7 @@ def handle(handler):
     if handler.command == "POST" and path == "/cloud/upload.php":
         _upload(handler)
     elif handler.command == "GET" and path == "/livegamehandball.html":
-        handler.reply(200, "text/html; charset=utf-8", _page())
+        handler.reply(200, "text/html; charset=utf-8", _page(handler.path.partition("?")[2]))
     elif handler.command == "GET" and path == "/cloud/games.json":
         with _lock:
             body = json.dumps(_games, indent=1).encode("utf-8")

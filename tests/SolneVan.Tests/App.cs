@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -37,9 +38,14 @@ namespace SolneVan.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        /// <summary>Brings the control's tabs to the front, as a user would, and clicks it.</summary>
         public static void Click(Form form, string name)
         {
-            Find<Button>(form, name).PerformClick();
+            Button button = Find<Button>(form, name);
+            for (Control c = button; c != null; c = c.Parent)
+                if (c is TabPage page)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            button.PerformClick();
             Pump(20);
         }
 
@@ -75,7 +81,7 @@ namespace SolneVan.Tests
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box == null) return;
                 timer.Stop();
-                text = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + " " + box.Text;
+                text = box.Text + " " + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box);
                 box.DialogResult = result;
             };
             timer.Start();
