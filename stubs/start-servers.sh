@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts the stand-ins for the program's outside servers (stubs/servers/, see serve.py there):
-# the update server (versionhandball.xml of www.evvidex.com and www.scoreboard-vendor.example)
+# the update server (the two versionhandball.xml addresses of Form3_p10.cs and Form3.3.cs)
 # and the web service www.scoreboard-cloud.example (upload.php, livegamehandball.html).
 # Run as root; safe to run again. It maps those host names to 127.0.0.1 in /etc/hosts, makes a
 # certificate for www.scoreboard-cloud.example that the system and Mono trust, and starts the
@@ -9,7 +9,10 @@
 set -e
 DIR="$(cd "$(dirname "$0")/servers" && pwd)"
 STATE=/var/lib/solnevan-stand-ins
-HOSTS="www.evvidex.com www.scoreboard-vendor.example scoreboard-vendor.example www.scoreboard-cloud.example"
+# The host names of those addresses, as the program's code writes them.
+HOSTS=$(grep -ohE 'https?://[A-Za-z0-9.-]+/(versionhandball\.xml|cloud/upload\.php|livegamehandball\.html)' \
+  "$DIR"/../../src/Form3*.cs | sed -E 's#^https?://([^/]+)/.*#\1#' | sort -u)
+UPDATE_URL=$(grep -ohE 'https?://[A-Za-z0-9.-]+/versionhandball\.xml' "$DIR"/../../src/Form3_p10.cs | head -1)
 CLOUD=www.scoreboard-cloud.example
 CA=/usr/local/share/ca-certificates/solnevan-stand-in.crt
 mkdir -p "$STATE"
@@ -59,9 +62,9 @@ if ! running; then
   echo $! > "$STATE/pid"
 fi
 for i in $(seq 1 50); do
-  if python3 - "$STATE/cloud.crt" <<'PY' 2>/dev/null; then
+  if python3 - "$STATE/cloud.crt" "$UPDATE_URL" <<'PY' 2>/dev/null; then
 import ssl, sys, urllib.request
-urllib.request.urlopen("http://www.evvidex.com/versionhandball.xml", timeout=2).read()
+urllib.request.urlopen(sys.argv[2], timeout=2).read()
 ctx = ssl.create_default_context(cafile=sys.argv[1])
 urllib.request.urlopen("https://www.scoreboard-cloud.example/cloud/games.json", timeout=2, context=ctx).read()
 PY
