@@ -267,6 +267,7 @@ namespace SolneVan
             tabAdditionalScreens.Text = Properties.Resources.additionalScreens;
             tabVideo.Text = Properties.Resources.video;
             tabRemoteControl.Text = Properties.Resources.remoteControl;
+            btnWebRemote.Text = Properties.Resources.start;
             tabLanguage.Text = Properties.Resources.language;
             // Replaces whatever free text the operator entered with the default free text.
             txtFreeText.Text = Properties.Resources.freeText;
