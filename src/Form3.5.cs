@@ -856,7 +856,7 @@ namespace SolneVan
 
         private void txtHome_Enter(object sender, EventArgs e)
         {
-            // isWritingTitle is true only while the home name box has focus.
+            // isWritingTitle is true only while a team name box has focus.
             isWritingTitle = true;
         }
 

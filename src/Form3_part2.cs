@@ -33,6 +33,8 @@ namespace SolneVan
             this.txtAway.TabIndex = 63;
             this.txtAway.Text = "Away";
             this.txtAway.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtAway.Enter += new System.EventHandler(this.txtHome_Enter);
+            this.txtAway.Leave += new System.EventHandler(this.txtHome_Leave);
             this.txtAway.TextChanged += new System.EventHandler(this.textBox28_TextChanged);
             // 
             // panel20

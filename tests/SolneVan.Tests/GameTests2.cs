@@ -36,6 +36,20 @@ namespace SolneVan.Tests
             App.Pump(20);
         }
 
+        /// <summary>Types into a box key by key, as Windows delivers it (WM_KEYDOWN, WM_CHAR, WM_KEYUP), so KeyPreview passes each key to the form.</summary>
+        private static void TypeKeys(Form form, string name, string text)
+        {
+            TextBox box = App.Find<TextBox>(form, name);
+            box.Select();
+            foreach (char c in text)
+                foreach (int msg in new[] { 0x0100, 0x0102, 0x0101 })
+                {
+                    object[] args = { Message.Create(box.Handle, msg, (IntPtr)(msg == 0x0102 ? c : char.ToUpper(c)), IntPtr.Zero) };
+                    typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, args);
+                }
+            App.Pump(20);
+        }
+
         /// <summary>Runs a test on a freshly started panel and closes every form afterwards.</summary>
         private static void Run(Action<Form3> test)
         {
@@ -251,7 +265,7 @@ namespace SolneVan.Tests
         }
 
         [Fact]
-        public void ShortcutsAreSavedLoadedAtTheNextStartAndActOnTheirKeys()
+        public void ShortcutsAreSavedLoadedAtTheNextStartAndActOnTheirKeysButNotInATeamNameBox()
         {
             Run(form =>
             {
@@ -274,6 +288,15 @@ namespace SolneVan.Tests
                 Assert.False(App.Find<GroupBox>(form, "grpClock").Enabled);
                 Key(form, Keys.N);
                 Assert.True(App.Find<GroupBox>(form, "grpClock").Enabled);
+
+                Form1 board = OpenBoard(form);
+                Type(form, "txtAway", "");
+                TypeKeys(form, "txtAway", "Blackhawks");
+                Assert.Equal(new[] { "Blackhawks", "Blackhawks", "1", "2", "0", "0" }, new[] { board.label94.Text }.Concat(Texts(form, "txtAway", "label32", "label35", "label28", "label31")));
+                Assert.True(App.Find<GroupBox>(form, "grpClock").Enabled);
+                App.Find<Button>(form, "btnNewGame").Select();
+                Key(form, Keys.H);
+                Assert.Equal("2", Text(form, "label32"));
             });
         }
 
