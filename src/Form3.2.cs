@@ -609,10 +609,12 @@ namespace SolneVan
         /// <summary>
         /// level steps 0 → 1 → 2 → 1. At 0 it opens Form1 as a 300×300 window and unlocks the
         /// options that need it. At 1 it makes Form1 borderless and maximised. At 2 it returns
-        /// Form1 to a window.
+        /// Form1 to a window. Once the user has closed Form1, the steps start again at 0.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            if (Application.OpenForms["Form1"] == null)
+                level = 0;
             if (level == 0)
             {
                 Form1 fr = new Form1();
@@ -634,8 +636,6 @@ namespace SolneVan
             }
             else if (level == 1)
             {
-                // Form1 must still be open here. The lookup is by form name and the result is cast
-                // without a check.
                 Form1 fr2 = (Form1)Application.OpenForms["Form1"];
                 fr2.groupBox3.Visible = false;
                 fr2.FormBorderStyle = FormBorderStyle.None;

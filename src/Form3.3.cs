@@ -303,9 +303,8 @@ namespace SolneVan
                 textBox33.Text = "0" + textBox33.Text;
             }
 
-            // timer3 is started inside this try. If the timeout is to be shown on the main window
-            // but Form1 is not open, OpenForms returns null and the access throws. timer3 is then
-            // never started.
+            // timer3 is started inside this try. If Form1 is not open, OpenForms returns null and
+            // the timeout is counted here alone.
             try
             {
                 Form1 fMain = (Form1)Application.OpenForms["Form1"];
@@ -318,13 +317,17 @@ namespace SolneVan
                 {
                     textBox33.Text = "0" + textBox33.Text;
                 }
-                if (!chkHideTimeoutOnMain.Checked)
+                if (!chkHideTimeoutOnMain.Checked && fMain != null)
                 {
                     fMain.label1.Text = textBox33.Text + ":" + textBox29.Text;
-                    // The main label's colours are saved before it is switched to black on yellow.
-                    // stopIntervalTimer and the end of timer3_Tick put these saved colours back.
-                    label1BackColor = fMain.label1.BackColor;
-                    label1ForeColor = fMain.label1.ForeColor;
+                    // The main label's colours are saved before it is switched to black on yellow,
+                    // unless a running timeout has switched it already. stopIntervalTimer and the
+                    // end of timer3_Tick put these saved colours back.
+                    if (!timer3.Enabled)
+                    {
+                        label1BackColor = fMain.label1.BackColor;
+                        label1ForeColor = fMain.label1.ForeColor;
+                    }
                     fMain.label1.BackColor = System.Drawing.Color.Yellow;
                     fMain.label1.ForeColor = System.Drawing.Color.Black;
 

@@ -778,7 +778,10 @@ namespace SolneVan
             StringFormat _stringFlags = new StringFormat();
             _stringFlags.Alignment = StringAlignment.Center;
             _stringFlags.LineAlignment = StringAlignment.Center;
-            g.DrawString(_tabPage.Text, _tabFont, _textBrush, _tabBounds, new StringFormat(_stringFlags));
+            g.DrawString(_tabPage.Text, _tabFont, _textBrush, _tabBounds, _stringFlags);
+            _stringFlags.Dispose();
+            _tabFont.Dispose();
+            _textBrush.Dispose();
         }
         private void button65_Click(object sender, EventArgs e)
         {
@@ -809,7 +812,7 @@ namespace SolneVan
                 strFileContents = previous.Replace(next, dt.ToString());
                 // Placeholders are the prefix plus the control's Tag: a TextBox in groupBox3
                 // tagged 3 fills "[hp3]". A control in these groups with no Tag throws, and the
-                // empty catch then leaves the file with only part of its placeholders replaced.
+                // catch then shows the error; the file keeps the template's placeholders.
                 foreach (Control ct in groupBox3.Controls)
                 {
                     if (ct is System.Windows.Forms.TextBox)
@@ -865,8 +868,9 @@ namespace SolneVan
                 sr2.Close();
                 fd2.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         private void pictureBox18_Click(object sender, EventArgs e)

@@ -550,8 +550,9 @@ namespace SolneVan
         private void Form3_FormClosing(object sender, FormClosingEventArgs e)
         {
             IniFile MyIni = new IniFile(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).ToString() + "\\Evvidex Handball Scoreboard\\settings.ini");
-            // The free text is saved only when this form closes, not while it is typed.
-            MyIni.IniWriteValue("Labels", "upperhead", txtFreeText.Text);
+            // The free text is saved only when this form closes, not while it is typed. While it
+            // slides, the box holds the rotated text, so the text kept in UpperHead is saved.
+            MyIni.IniWriteValue("Labels", "upperhead", chkSlide.Checked ? UpperHead : txtFreeText.Text);
         }
 
         private void chkStopTimerWhenTimeOut_CheckedChanged(object sender, EventArgs e)
@@ -784,6 +785,8 @@ namespace SolneVan
                 }
             }
             textBox70.Text = "1";
+            // Sets periodEnd for period 1 again, which a count-up across periods has moved on.
+            PeriodChange();
             label28.Text = "0";
             label31.Text = "0";
             button57.Image = global::SolneVan.Properties.Resources.play1;
@@ -981,56 +984,62 @@ namespace SolneVan
         }
         private void GetContextCallback(IAsyncResult ar)
         {
+            HttpListenerContext lo_Context = null;
             try
             {
-                HttpListenerContext lo_Context = Listener.EndGetContext(ar);
+                lo_Context = Listener.EndGetContext(ar);
 
                 // The next request is asked for before this one is served, so the listener keeps
                 // accepting while this page is built. Once the listener has been stopped,
-                // EndGetContext throws and the empty catch ends the chain without asking for
+                // EndGetContext throws and the catch ends the chain without asking for
                 // another request.
                 Listener.BeginGetContext(GetContextCallback, null);
                 // The raw URL, path plus query, goes to the UI thread through a blocking Invoke.
                 // Whatever it triggers has therefore finished before the page below is filled in.
                 SetTextWebRemote(lo_Context.Request.RawUrl);
                 string lo_HTML = Properties.Resources.remotewithcode;
-                lo_HTML = lo_HTML.Replace("leftSideTeam", txtHome.Text);
-                lo_HTML = lo_HTML.Replace("rightSideTeam", txtAway.Text);
-                // Placeholders for numbers 1 to 16 are filled from the text boxes whose Tag equals
-                // that number. A text box in either group with a null Tag makes c.Tag.ToString()
-                // throw, and the catch then drops the whole response.
-                for (int i = 1; i <= 16; i++)
+                // The page is filled from the controls on the UI thread, through the same blocking
+                // Invoke.
+                this.Invoke((MethodInvoker)delegate
                 {
-                    foreach (Control c in groupBox3.Controls)
+                    lo_HTML = lo_HTML.Replace("leftSideTeam", txtHome.Text);
+                    lo_HTML = lo_HTML.Replace("rightSideTeam", txtAway.Text);
+                    // Placeholders for numbers 1 to 16 are filled from the text boxes whose Tag
+                    // equals that number. A text box in either group with a null Tag makes
+                    // c.Tag.ToString() throw, and the catch then ends the request unanswered.
+                    for (int i = 1; i <= 16; i++)
                     {
-                        if (c is TextBox)
+                        foreach (Control c in groupBox3.Controls)
                         {
-                            if (i.ToString() == c.Tag.ToString())
+                            if (c is TextBox)
                             {
-                                // Numbers 10 to 16 use the separate tokens playerhi and playerai.
-                                // Otherwise replacing "playerh1" would also hit the start of
-                                // "playerh10" to "playerh16" and leave a stray digit behind.
-                                if (i < 10)
-                                    lo_HTML = lo_HTML.Replace("playerh" + i.ToString(), c.Text);
-                                else
-                                    lo_HTML = lo_HTML.Replace("playerhi" + i.ToString(), c.Text);
+                                if (i.ToString() == c.Tag.ToString())
+                                {
+                                    // Numbers 10 to 16 use the separate tokens playerhi and
+                                    // playerai. Otherwise replacing "playerh1" would also hit the
+                                    // start of "playerh10" to "playerh16" and leave a stray digit.
+                                    if (i < 10)
+                                        lo_HTML = lo_HTML.Replace("playerh" + i.ToString(), c.Text);
+                                    else
+                                        lo_HTML = lo_HTML.Replace("playerhi" + i.ToString(), c.Text);
+                                }
+                            }
+                        }
+                        foreach (Control c in groupBox10.Controls)
+                        {
+                            if (c is TextBox)
+                            {
+                                if (i.ToString() == c.Tag.ToString())
+                                {
+                                    if (i < 10)
+                                        lo_HTML = lo_HTML.Replace("playera" + i.ToString(), c.Text);
+                                    else
+                                        lo_HTML = lo_HTML.Replace("playerai" + i.ToString(), c.Text);
+                                }
                             }
                         }
                     }
-                    foreach (Control c in groupBox10.Controls)
-                    {
-                        if (c is TextBox)
-                        {
-                            if (i.ToString() == c.Tag.ToString())
-                            {
-                                if (i < 10)
-                                    lo_HTML = lo_HTML.Replace("playera" + i.ToString(), c.Text);
-                                else
-                                    lo_HTML = lo_HTML.Replace("playerai" + i.ToString(), c.Text);
-                            }
-                        }
-                    }
-                }
+                });
                 string outMsg = lo_HTML;
                 byte[] buffer = Encoding.UTF8.GetBytes(outMsg);
                 HttpListenerResponse response = lo_Context.Response;
@@ -1046,7 +1055,8 @@ namespace SolneVan
             }
             catch
             {
-
+                // A request that could not be served is ended, so the browser does not wait on it.
+                if (lo_Context != null) lo_Context.Response.Abort();
             }
         }
         public void SetTextWebRemote(string text)

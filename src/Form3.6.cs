@@ -227,7 +227,7 @@ namespace SolneVan
 
         private void btnAddTeamColor_Click(object sender, EventArgs e)
         {
-            colorDialog2.ShowDialog();
+            if (colorDialog2.ShowDialog() != DialogResult.OK) return;
             pnlAddTeamColor.BackColor = colorDialog2.Color;
         }
 
@@ -308,7 +308,7 @@ namespace SolneVan
                     }
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
 
         }
 
@@ -428,11 +428,8 @@ namespace SolneVan
             try
             {
                 // A team without a logo file is normal, and the catch then shows no picture.
-                using (var fs = File.OpenRead(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Evvidex Handball Scoreboard\\logo\\" + listBox2.SelectedItem.ToString() + ".png"))
-                {
-                    var image = Image.FromStream(fs);
-                    pictureBox57.Image = image;
-                }
+                // The image keeps its stream, so the stream is one in memory that is never closed.
+                pictureBox57.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Evvidex Handball Scoreboard\\logo\\" + listBox2.SelectedItem.ToString() + ".png")));
             }
             catch
             {
@@ -469,7 +466,7 @@ namespace SolneVan
 
         private void btnEditTeamColor_Click(object sender, EventArgs e)
         {
-            colorDialog3.ShowDialog();
+            if (colorDialog3.ShowDialog() != DialogResult.OK) return;
             pnlEditTeamColor.BackColor = colorDialog3.Color;
         }
 
@@ -626,8 +623,9 @@ namespace SolneVan
                     {
                         // The logo file is found through txtHome.Text, which was just set to the
                         // team name. One Image instance is shared by all four picture boxes.
-                        // GDI+ opens the file itself, where Mono maps no "\", so Path.Combine builds this path.
-                        pictureBox14.Image = Image.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Evvidex Handball Scoreboard", "logo", txtHome.Text + ".png"));
+                        // It is read from the file's bytes, so the logo file stays free for an edit
+                        // to overwrite.
+                        pictureBox14.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Evvidex Handball Scoreboard", "logo", txtHome.Text + ".png"))));
                         pictureBox46.Image = pictureBox14.Image;
                         try
                         {
@@ -707,7 +705,7 @@ namespace SolneVan
                     }
                     try
                     {
-                        pictureBox15.Image = Image.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Evvidex Handball Scoreboard", "logo", txtAway.Text + ".png"));
+                        pictureBox15.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Evvidex Handball Scoreboard", "logo", txtAway.Text + ".png"))));
                         pictureBox10.Image = pictureBox15.Image;
                         try
                         {
@@ -878,14 +876,26 @@ namespace SolneVan
                 textBox62.Text = stringHolder;
 
                 // panel5/panel7 and pictureBox46/pictureBox10 are the pairs btnSelectTeam_Click
-                // fills for home and away.
+                // fills for home and away. panel14/panel15, pictureBox14/pictureBox15 and Form8's
+                // colour boxes follow them.
                 Color colorHolder = panel7.BackColor;
                 panel7.BackColor = panel5.BackColor;
                 panel5.BackColor = colorHolder;
+                panel14.BackColor = panel5.BackColor;
+                panel15.BackColor = panel7.BackColor;
+                try
+                {
+                    Form8 frm = (Form8)Application.OpenForms["Form8"];
+                    frm.textBox1.BackColor = panel14.BackColor;
+                    frm.textBox4.BackColor = panel15.BackColor;
+                }
+                catch { }
 
                 Image imageHolder = pictureBox10.Image;
                 pictureBox10.Image = pictureBox46.Image;
                 pictureBox46.Image = imageHolder;
+                pictureBox14.Image = pictureBox46.Image;
+                pictureBox15.Image = pictureBox10.Image;
 
                 //players A and B
                 foreach(Control c in groupBox3.Controls)

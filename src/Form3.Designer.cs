@@ -9,7 +9,7 @@ namespace SolneVan
     {
         private void saveFileDialog3_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            File.Copy(Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + "\\Evvidex Handball Scoreboard" + "\\settings.ini", saveFileDialog3.FileName + ".ini");
+            File.Copy(Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + "\\Evvidex Handball Scoreboard" + "\\settings.ini", saveFileDialog3.FileName.EndsWith(".ini", StringComparison.OrdinalIgnoreCase) ? saveFileDialog3.FileName : saveFileDialog3.FileName + ".ini", true);
         }
 
         private void button64_Click(object sender, EventArgs e)
@@ -31,7 +31,7 @@ namespace SolneVan
 
         private void button92_Click(object sender, EventArgs e)
         {
-            this.colorDialog1.ShowDialog();
+            if (this.colorDialog1.ShowDialog() != DialogResult.OK) return;
             this.panel14.BackColor = this.colorDialog1.Color;
             this.panel5.BackColor = this.panel14.BackColor;
             var file = new Ini.IniFile(Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + "\\Evvidex Handball Scoreboard" + "\\settings.ini");
@@ -49,7 +49,7 @@ namespace SolneVan
 
         private void button91_Click(object sender, EventArgs e)
         {
-            this.colorDialog1.ShowDialog();
+            if (this.colorDialog1.ShowDialog() != DialogResult.OK) return;
             this.panel15.BackColor = this.colorDialog1.Color;
             this.panel7.BackColor = this.panel15.BackColor;
             var file = new Ini.IniFile(Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + "\\Evvidex Handball Scoreboard" + "\\settings.ini");
@@ -732,7 +732,7 @@ namespace SolneVan
                         if (c is TextBox)
                             c.Text = file1.IniReadValue("pn", c.Tag.ToString()).ToString();
                     }
-                    pictureBox14.Image = Image.FromFile(file1.IniReadValue("Team", "Picture").ToString());
+                    pictureBox14.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(file1.IniReadValue("Team", "Picture").ToString())));
                     pictureBox46.Image = pictureBox14.Image;
                     panel5.BackColor = System.Drawing.Color.FromArgb(Convert.ToInt32(file1.IniReadValue("Team", "Color")));
                     panel14.BackColor = System.Drawing.Color.FromArgb(Convert.ToInt32(file1.IniReadValue("Team", "Color")));
@@ -749,7 +749,7 @@ namespace SolneVan
                         if (c is TextBox)
                             c.Text = file2.IniReadValue("pn", c.Tag.ToString()).ToString();
                     }
-                    pictureBox15.Image = Image.FromFile(file2.IniReadValue("Team", "Picture").ToString());
+                    pictureBox15.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(file2.IniReadValue("Team", "Picture").ToString())));
                     pictureBox10.Image = pictureBox15.Image;
                     panel7.BackColor = System.Drawing.Color.FromArgb(Convert.ToInt32(file2.IniReadValue("Team", "Color")));
                     panel15.BackColor = System.Drawing.Color.FromArgb(Convert.ToInt32(file2.IniReadValue("Team", "Color")));
@@ -782,7 +782,7 @@ namespace SolneVan
         {
             if (importTeamData == 1)
             {
-                var file1 = new Ini.IniFile(saveFileDialog4.FileName + ".ini");
+                var file1 = new Ini.IniFile(saveFileDialog4.FileName.EndsWith(".ini", StringComparison.OrdinalIgnoreCase) ? saveFileDialog4.FileName : saveFileDialog4.FileName + ".ini");
                 file1.IniWriteValue("Team", "Name", txtHome.Text);
                 foreach (Control c in groupBox3.Controls)
                 {
@@ -796,7 +796,7 @@ namespace SolneVan
             }
             else if (importTeamData == 2)
             {
-                var file1 = new Ini.IniFile(saveFileDialog4.FileName + ".ini");
+                var file1 = new Ini.IniFile(saveFileDialog4.FileName.EndsWith(".ini", StringComparison.OrdinalIgnoreCase) ? saveFileDialog4.FileName : saveFileDialog4.FileName + ".ini");
                 file1.IniWriteValue("Team", "Name", txtAway.Text);
                 foreach (Control c in groupBox10.Controls)
                 {
@@ -812,7 +812,7 @@ namespace SolneVan
 
         private void button42_Click_1(object sender, EventArgs e)
         {
-            colorDialog1.ShowDialog();
+            if (colorDialog1.ShowDialog() != DialogResult.OK) return;
             Form8 f8 = (Form8)Application.OpenForms["Form8"];
             f8.BackColor = colorDialog1.Color;
         }

@@ -75,6 +75,10 @@ namespace SolneVan.Tests
                 Assert.Equal(FormBorderStyle.FixedDialog, board.FormBorderStyle);
                 Assert.True(board.Width <= 300 && board.Height <= 300);
                 Assert.Equal(Properties.Resources.fullScreen, Text(form, "btnNext"));
+                // Once the user has closed the board, the button opens a new one.
+                board.Close();
+                App.Click(form, "btnNext");
+                Assert.NotNull(App.Open<Form1>());
             });
         }
 

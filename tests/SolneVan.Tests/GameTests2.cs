@@ -101,6 +101,12 @@ namespace SolneVan.Tests
                 App.Click(form, "btnTimerPause");
                 Assert.Equal(Text(form, "label1"), board.label1.Text);
                 Assert.Equal("", Text(form, "textBox33"));
+
+                // With the board closed, the timeout still counts down on the panel.
+                board.Close();
+                App.Click(form, "btnTimerTimeOut");
+                App.Click(form, "btnTimerStart");
+                Assert.True(App.Until(() => Text(form, "textBox29") == "01", 1500));
             });
         }
 
@@ -249,7 +255,9 @@ namespace SolneVan.Tests
                 Form1 board = OpenBoard(form);
                 Tick(form, "chkAutoTimeOut", false);
                 Type(form, "txtHome", "Lions");
-                Type(form, "textBox70", "2");
+                Tick(form, "chkResetPeriodWhenChange", false);
+                App.AnswerMessageBox(DialogResult.Yes);
+                App.Click(form, "button49");
                 Player(form, "groupBox3", "1").Text = "11";
                 App.Click(form, "button18");
                 App.Click(form, "button14");
@@ -261,6 +269,8 @@ namespace SolneVan.Tests
                 Assert.Equal(new[] { "Home", "Away", "0", "0", "1", "" }, Texts(form, "txtHome", "txtAway", "label32", "label28", "textBox70", "textBox45"));
                 Assert.Equal("1", Player(form, "groupBox3", "1").Text);
                 Assert.Equal(new[] { "Home", "0", "1", "00", "00:00" }, new[] { board.label54.Text, board.label2.Text, board.label55.Text, board.label52.Text, board.label85.Text });
+                // The count-up across periods ends period 1 again after one period length.
+                Assert.Equal("20:00", typeof(Form3).GetField("periodEnd", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
             });
         }
 
@@ -337,6 +347,12 @@ namespace SolneVan.Tests
                 Tick(form, "chkSlide", false);
                 Assert.Equal(text, board.upperhead.Text);
                 Assert.Equal(ContentAlignment.MiddleCenter, board.upperhead.TextAlign);
+
+                // Closed while it slides, the panel keeps the text as typed.
+                Tick(form, "chkSlide", true);
+                Assert.True(App.Until(() => board.upperhead.Text == text.Substring(1) + "     W", 1000));
+                form.Close();
+                Assert.Equal(text, new Ini.IniFile(App.SettingsIni).IniReadValue("Labels", "upperhead"));
             });
         }
 

@@ -66,10 +66,10 @@ namespace SolneVan.Tests
         }
 
         /// <summary>Clicks a button that opens a colour dialog, where the user takes the given colour.</summary>
-        private static void PickColour(Form3 form, string dialog, Color colour, string button)
+        private static void PickColour(Form3 form, string dialog, Color colour, string button, DialogResult result = DialogResult.OK)
         {
             ((ColorDialog)typeof(Form3).GetField(dialog, Private).GetValue(form)).Color = colour;
-            Answering(DialogResult.OK, () => App.Click(form, button));
+            Answering(result, () => App.Click(form, button));
         }
 
         private static string Png(int width, int height)
@@ -102,10 +102,15 @@ namespace SolneVan.Tests
         {
             Form3 form = App.Start();
             NumericUpDown period = App.Find<NumericUpDown>(form, "numericUpDown1");
-            period.Value = 25;
+            period.Value = 20;
             string exported = Path.Combine(Files, "exported"), other = Path.Combine(Files, "other.ini");
             File.Delete(exported + ".ini");
+            File.Delete(exported + ".ini.ini");
             PickFile(form, "saveFileDialog3", exported);
+            // Saving again over that file, named with its extension, replaces it.
+            period.Value = 25;
+            PickFile(form, "saveFileDialog3", exported + ".ini");
+            Assert.False(File.Exists(exported + ".ini.ini"));
             period.Value = 30;
             File.WriteAllText(other, "[Time]\nPeriod=40\n");
 
@@ -206,9 +211,12 @@ namespace SolneVan.Tests
             Assert.Equal(home, Settings.IniReadValue("Pictures", "Home"));
 
             form = App.Start(fresh: false);
+            // A colour dialog closed with Cancel changes nothing.
+            PickColour(form, "colorDialog1", Color.Blue, "btnColorSelectHome", DialogResult.Cancel);
             Assert.Equal(new Size(7, 5), Logo(form, "pictureBox46"));
             Assert.Equal(new Size(9, 4), Logo(form, "pictureBox10"));
             Assert.Equal(Color.Red.ToArgb(), Colour(form, "panel14"));
+            Assert.Equal(Color.Red.ToArgb().ToString(), Settings.IniReadValue("Pictures", "Home Color"));
 
             App.Click(form, "btnLogoReset");
             Assert.Equal(Properties.Resources.handball.Size, Logo(form, "pictureBox46"));
