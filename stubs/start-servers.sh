@@ -1,6 +1,7 @@
 #!/bin/bash
 # Starts the stand-ins for the program's outside servers (stubs/servers/, see serve.py there):
-# the update server (the two versionhandball.xml addresses of Form3_p10.cs and Form3.3.cs)
+# the update server (the two versionhandball.xml addresses of Form3.LoadAndCountdown.cs and
+# Form3.ScoresAndTimeouts.cs)
 # and the web service www.scoreboard-cloud.example (upload.php, livegamehandball.html).
 # Run as root; safe to run again. It maps those host names to 127.0.0.1 in /etc/hosts, makes a
 # certificate for www.scoreboard-cloud.example that the system and Mono trust, and starts the
@@ -12,7 +13,7 @@ STATE=/var/lib/solnevan-stand-ins
 # The host names of those addresses, as the program's code writes them.
 HOSTS=$(grep -ohE 'https?://[A-Za-z0-9.-]+/(versionhandball\.xml|cloud/upload\.php|livegamehandball\.html)' \
   "$DIR"/../../src/Form3*.cs | sed -E 's#^https?://([^/]+)/.*#\1#' | sort -u)
-UPDATE_URL=$(grep -ohE 'https?://[A-Za-z0-9.-]+/versionhandball\.xml' "$DIR"/../../src/Form3_p10.cs | head -1)
+UPDATE_URL=$(grep -ohE 'https?://[A-Za-z0-9.-]+/versionhandball\.xml' "$DIR"/../../src/Form3.LoadAndCountdown.cs | head -1)
 CLOUD=www.scoreboard-cloud.example
 CA=/usr/local/share/ca-certificates/solnevan-stand-in.crt
 mkdir -p "$STATE"

@@ -1,7 +1,7 @@
 """Stand-in for the web service ("WEB Broadcast") of the program, www.scoreboard-cloud.example:
 - POST https://www.scoreboard-cloud.example/cloud/upload.php, form fields domain (the game id)
-  and a1..a10 (Form3.7.cs, ToCloud, every 5 s while started). It keeps the latest values of each
-  game id in memory and answers 200 "OK" (the program reads the answer and drops it).
+  and a1..a10 (Form3.FlagsAndWebService.cs, ToCloud, every 5 s while started). It keeps the latest
+  values of each game id in memory and answers 200 "OK" (the program reads the answer and drops it).
 - GET http://www.scoreboard-cloud.example/livegamehandball.html (linkLabel5): a page with the
   games it holds (only the game ID given as ?id=, if any): names, score, clock, period,
   time-outs, message and the time sent.

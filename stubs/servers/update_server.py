@@ -1,6 +1,6 @@
 """Stand-in for the update server of the program: the versionhandball.xml address read at start
-(Form3_p10.cs) and http://www.scoreboard-vendor.example/versionhandball.xml (About tab, button12,
-Form3.3.cs).
+(Form3.LoadAndCountdown.cs) and http://www.scoreboard-vendor.example/versionhandball.xml (About tab,
+button12, Form3.ScoresAndTimeouts.cs).
 
 It serves versionhandball.xml, a <version> and a <message>. What it publishes is not in this
 code: it is the data file versionhandball.xml beside this file (or the one named by --version-file
