@@ -13,10 +13,6 @@ namespace SolneVan
     public partial class Form3 : Form
     {
 
-        /// <summary>
-        /// Setup continues in InitializeComponentPart2 through Part5, starting mid-txtHome; keep
-        /// call order.
-        /// </summary>
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();

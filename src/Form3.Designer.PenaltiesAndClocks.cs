@@ -3,11 +3,6 @@ namespace SolneVan
 {
     partial class Form3
     {
-        /// <summary>
-        /// Second part of the designer setup: the rest of txtHome up to textBox19 (the control
-        /// panel's penalty, period, timer, timeout and away player controls). Part3 goes on from
-        /// textBox19's TextChanged line.
-        /// </summary>
         private void InitializeComponentPart2()
         {
             this.txtHome.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
