@@ -436,9 +436,9 @@ namespace SolneVan
             this.grpShortcuts.Controls.Add(this.label66);
             this.grpShortcuts.Controls.Add(this.label65);
             this.grpShortcuts.Controls.Add(this.textBox31);
-            this.grpShortcuts.Controls.Add(this.btnPausePeriod);
+            this.grpShortcuts.Controls.Add(this.lblPausePeriod);
             this.grpShortcuts.Controls.Add(this.textBox30);
-            this.grpShortcuts.Controls.Add(this.btnStartPeriod);
+            this.grpShortcuts.Controls.Add(this.lblStartPeriod);
             this.grpShortcuts.Location = new System.Drawing.Point(28, 24);
             this.grpShortcuts.Name = "grpShortcuts";
             this.grpShortcuts.Size = new System.Drawing.Size(276, 218);
@@ -620,14 +620,14 @@ namespace SolneVan
             this.textBox31.TextChanged += new System.EventHandler(this.textBox30_TextChanged_1);
             this.textBox31.Leave += new System.EventHandler(this.textBox30_Leave);
             // 
-            // btnPausePeriod
+            // lblPausePeriod
             // 
-            this.btnPausePeriod.AutoSize = true;
-            this.btnPausePeriod.Location = new System.Drawing.Point(6, 47);
-            this.btnPausePeriod.Name = "btnPausePeriod";
-            this.btnPausePeriod.Size = new System.Drawing.Size(73, 13);
-            this.btnPausePeriod.TabIndex = 12;
-            this.btnPausePeriod.Text = "Pause Period:";
+            this.lblPausePeriod.AutoSize = true;
+            this.lblPausePeriod.Location = new System.Drawing.Point(6, 47);
+            this.lblPausePeriod.Name = "lblPausePeriod";
+            this.lblPausePeriod.Size = new System.Drawing.Size(73, 13);
+            this.lblPausePeriod.TabIndex = 12;
+            this.lblPausePeriod.Text = "Pause Period:";
             // 
             // textBox30
             // 
@@ -642,14 +642,14 @@ namespace SolneVan
             this.textBox30.TextChanged += new System.EventHandler(this.textBox30_TextChanged_1);
             this.textBox30.Leave += new System.EventHandler(this.textBox30_Leave);
             // 
-            // btnStartPeriod
+            // lblStartPeriod
             // 
-            this.btnStartPeriod.AutoSize = true;
-            this.btnStartPeriod.Location = new System.Drawing.Point(6, 24);
-            this.btnStartPeriod.Name = "btnStartPeriod";
-            this.btnStartPeriod.Size = new System.Drawing.Size(65, 13);
-            this.btnStartPeriod.TabIndex = 10;
-            this.btnStartPeriod.Text = "Start Period:";
+            this.lblStartPeriod.AutoSize = true;
+            this.lblStartPeriod.Location = new System.Drawing.Point(6, 24);
+            this.lblStartPeriod.Name = "lblStartPeriod";
+            this.lblStartPeriod.Size = new System.Drawing.Size(65, 13);
+            this.lblStartPeriod.TabIndex = 10;
+            this.lblStartPeriod.Text = "Start Period:";
             // 
             // tabSound
             // 

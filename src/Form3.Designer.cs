@@ -359,9 +359,9 @@ namespace SolneVan
             label66 = new System.Windows.Forms.Label();
             label65 = new System.Windows.Forms.Label();
             textBox31 = new System.Windows.Forms.TextBox();
-            btnPausePeriod = new System.Windows.Forms.Label();
+            lblPausePeriod = new System.Windows.Forms.Label();
             textBox30 = new System.Windows.Forms.TextBox();
-            btnStartPeriod = new System.Windows.Forms.Label();
+            lblStartPeriod = new System.Windows.Forms.Label();
             tabSound = new System.Windows.Forms.TabPage();
             grpSound = new System.Windows.Forms.GroupBox();
             button70 = new System.Windows.Forms.Button();

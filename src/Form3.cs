@@ -36,9 +36,9 @@ namespace SolneVan
         private Label lblAway;
         private GroupBox grpShortcuts;
         private TextBox textBox31;
-        private Label btnPausePeriod;
+        private Label lblPausePeriod;
         private TextBox textBox30;
-        private Label btnStartPeriod;
+        private Label lblStartPeriod;
         private CheckBox chkHideMinMaxButtons;
         private Button btnHorn;
         private Label lblTimerMin;
@@ -306,8 +306,8 @@ namespace SolneVan
             grpShortcuts.Text = Properties.Resources.shortcuts;
             // The colon is added in code rather than stored in the resource. This lets a bare word
             // be reused elsewhere, as the horn label does below with the horn button's string.
-            btnStartPeriod.Text = Properties.Resources.startPeriod + ":";
-            btnPausePeriod.Text = Properties.Resources.pausePeriod + ":";
+            lblStartPeriod.Text = Properties.Resources.startPeriod + ":";
+            lblPausePeriod.Text = Properties.Resources.pausePeriod + ":";
             btnSaveShortcuts.Text = Properties.Resources.save;
             grpSound.Text = Properties.Resources.soundSettings;
             // Reuses the horn button's resource string plus a colon, so renaming that string
