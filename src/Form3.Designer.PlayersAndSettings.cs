@@ -1004,7 +1004,7 @@ namespace SolneVan
             // pictureBox15
             //
             this.pictureBox15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox15.Image = ((System.Drawing.Image)(global::SolneVan.Properties.Resources.handball));
+            this.pictureBox15.Image = global::SolneVan.Properties.Resources.handball;
             this.pictureBox15.Location = new System.Drawing.Point(168, 35);
             this.pictureBox15.Name = "pictureBox15";
             this.pictureBox15.Size = new System.Drawing.Size(106, 81);
@@ -1015,7 +1015,7 @@ namespace SolneVan
             // pictureBox14
             //
             this.pictureBox14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox14.Image = ((System.Drawing.Image)(global::SolneVan.Properties.Resources.handball));
+            this.pictureBox14.Image = global::SolneVan.Properties.Resources.handball;
             this.pictureBox14.Location = new System.Drawing.Point(11, 35);
             this.pictureBox14.Name = "pictureBox14";
             this.pictureBox14.Size = new System.Drawing.Size(107, 81);

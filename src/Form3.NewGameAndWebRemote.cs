@@ -168,8 +168,7 @@ namespace SolneVan
 
                 }
             }
-            // The first four slots repeat the textBox64/62/68/66 TextChanged handlers. These last
-            // four (53, 48, 46, 49) have no such handler here and are reset only by this method.
+            // Each block repeats the TextChanged handler of its time box.
             if (textBox53.Text == "")
             {
                 this.button59.Image = global::SolneVan.Properties.Resources.play1;
@@ -805,9 +804,8 @@ namespace SolneVan
             awayPenalty2 = false;
             awayPenalty3 = false;
             awayPenalty4 = false;
-            // Clearing textBox64, 62, 68 and 66 fires their TextChanged handlers, which also clear
-            // the matching Form1 and Form6 penalty fields. The other four time boxes change only
-            // here.
+            // Clearing the time boxes fires their TextChanged handlers, which also clear the
+            // matching Form1 and Form6 penalty fields.
             textBox45.Text = "";
             textBox46.Text = "";
             textBox50.Text = "";
@@ -1040,8 +1038,7 @@ namespace SolneVan
                         }
                     }
                 });
-                string outMsg = lo_HTML;
-                byte[] buffer = Encoding.UTF8.GetBytes(outMsg);
+                byte[] buffer = Encoding.UTF8.GetBytes(lo_HTML);
                 HttpListenerResponse response = lo_Context.Response;
 
                 response.ContentType = "text/html";

@@ -804,12 +804,10 @@ namespace SolneVan
                 strFileContents = strFileContents.Replace("[away]", txtAway.Text);
                 strFileContents = strFileContents.Replace("[hscore]", label32.Text);
                 strFileContents = strFileContents.Replace("[ascore]", label35.Text);
-                string previous = strFileContents;
-                string next = "[date]";
                 System.DateTime dt = System.DateTime.Now;
                 // DateTime.Now already has Local kind, so ToLocalTime returns the same value.
                 dt = dt.ToLocalTime();
-                strFileContents = previous.Replace(next, dt.ToString());
+                strFileContents = strFileContents.Replace("[date]", dt.ToString());
                 // Placeholders are the prefix plus the control's Tag: a TextBox in groupBox3
                 // tagged 3 fills "[hp3]". A control in these groups with no Tag throws, and the
                 // catch then shows the error; the file keeps the template's placeholders.
