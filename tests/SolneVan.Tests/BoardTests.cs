@@ -8,7 +8,7 @@ using Xunit;
 
 namespace SolneVan.Tests
 {
-    /// <summary>Issue 4's jobs of the board: design mode, font set, video loop
+    /// <summary>The board's design mode, font set and video loop
     /// (min/max buttons and the full-screen cycle are in SettingsTests and GameTests).</summary>
     public class BoardTests
     {

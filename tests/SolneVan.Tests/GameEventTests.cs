@@ -8,8 +8,8 @@ using Xunit;
 
 namespace SolneVan.Tests
 {
-    /// <summary>Jobs 9-17: timeouts, penalties, horn, possession, switch, new game, shortcuts, free text, auto-recover.</summary>
-    public class GameTests2
+    /// <summary>Timeouts, penalties, horn, possession, switch, new game, shortcuts, free text, auto-recover.</summary>
+    public class GameEventTests
     {
         private static string Text(Form form, string name) { return App.Find<Control>(form, name).Text; }
         private static void Type(Form form, string name, string text) { App.Find<Control>(form, name).Text = text; }

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace SolneVan.Tests
 {
-    /// <summary>Jobs 28, 29, 31 against the stand-in servers (stubs/start-servers.sh) and the program's own listener.</summary>
+    /// <summary>The update check, the web service and the web remote, against the stand-in servers (stubs/start-servers.sh) and the program's own listener.</summary>
     public class NetworkTests
     {
         private static readonly HttpClient Client = new HttpClient { Timeout = TimeSpan.FromSeconds(5) };

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SolneVan.Tests
 {
-    /// <summary>Job 26: the separate penalty screen and the live overlay with its chroma key.</summary>
+    /// <summary>The separate penalty screen and the live overlay with its chroma key.</summary>
     public class ScreensTests
     {
         private static Form3 StartWithBoard()

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace SolneVan.Tests
 {
-    /// <summary>Jobs 18-25 and 32: settings files, statistics, design, teams, sound, time, broadcast files, register.</summary>
+    /// <summary>Settings files, statistics, design, teams, sound, time, broadcast files, register.</summary>
     public class SettingsTests : IDisposable
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
@@ -95,7 +95,7 @@ namespace SolneVan.Tests
             return App.Find<Panel>(form, panel).BackColor.ToArgb();
         }
 
-        // 18. Export and import settings; reset to factory settings.
+        // Export and import settings; reset to factory settings.
 
         [Fact]
         public void ImportTakesBackAnExportedSettingsFileButNoOtherIni()
@@ -136,7 +136,7 @@ namespace SolneVan.Tests
             Assert.Equal("true", Settings.IniReadValue("Entrance", "usesettings"));
         }
 
-        // 19. Match statistics.
+        // Match statistics.
 
         [Fact]
         public void SavedStatisticsHoldTheNamesTheScoreAndThePlayersGoals()
@@ -158,7 +158,7 @@ namespace SolneVan.Tests
             Assert.DoesNotMatch(@"\[[a-z]+\d*\]", rtf);
         }
 
-        // 20. Design: titles, font, min/max buttons, logos, colours.
+        // Design: titles, font, min/max buttons, logos, colours.
 
         [Fact]
         public void TitlesFontAndMinMaxButtonsReachTheBoardAndTheNextStart()
@@ -224,7 +224,7 @@ namespace SolneVan.Tests
             Assert.Equal("", Settings.IniReadValue("Pictures", "Home") + Settings.IniReadValue("Pictures", "Home Color"));
         }
 
-        // 21. Export and import a team.
+        // Export and import a team.
 
         [Fact]
         public void TeamExportedFromHomeImportsOnTheAwaySide()
@@ -249,7 +249,7 @@ namespace SolneVan.Tests
             Assert.Equal(new Size(7, 5), App.Open<Form1>().pictureBox16.Image.Size);
         }
 
-        // 22. Team database (issue 6).
+        // Team database.
 
         private static void AddTeam(Form3 form, string name, string player, Color colour, string logo)
         {
@@ -348,7 +348,7 @@ namespace SolneVan.Tests
             Assert.False(App.Find<Panel>(form, "pnlSelectTeam").Visible);
         }
 
-        // 23. Sound settings.
+        // Sound settings.
 
         [Fact]
         public void ChosenHornFileIsKeptUntilDefaultIsChosen()
@@ -365,7 +365,7 @@ namespace SolneVan.Tests
             Assert.Equal("Default", Settings.IniReadValue("Sets", "Horn"));
         }
 
-        // 24. Time settings.
+        // Time settings.
 
         [Fact]
         public void TimeLengthsAndOptionBoxesComeBackAtTheNextStart()
@@ -386,7 +386,7 @@ namespace SolneVan.Tests
             Assert.All(off, n => Assert.True(App.Find<CheckBox>(form, n).Checked, n));
         }
 
-        // 25. Broadcast text files.
+        // Broadcast text files.
 
         [Fact]
         public void TickingClockWritesTheBroadcastFilesIntoTheChosenFolder()
@@ -410,7 +410,7 @@ namespace SolneVan.Tests
             Assert.Equal(new[] { "00", "00" }, File.ReadAllLines(Path.Combine(chosen, "Score.txt")));
         }
 
-        // 32. Register.
+        // Register.
 
         [Fact]
         public void WrongActivationCodeIsRefusedAndTheBoardKeepsItsNotice()
